@@ -44,7 +44,7 @@ namespace FirmasEnConstancias
             pictureBoxESPERA.Visible = false;
         }
 
-        private void cargaConstanciasConfiguradas(string id_preselec)
+        private void cargaConstanciasConfiguradas(string id_preselec, string posgrado_preselec = "")
         {
             dataGridViewConstancias.Rows.Clear();
             CONSTANCIA_SELECCIONADA = -1;
@@ -70,7 +70,7 @@ namespace FirmasEnConstancias
                 dataGridViewConstancias.Rows[i].Cells["NumeroDeFirmas"].Value = datos.Rows[i]["n_firmas"].ToString();
                 dataGridViewConstancias.Rows[i].Cells["PosgradoFK"].Value = datos.Rows[i]["posgrado"].ToString() == "1" ? "Sí" : "No";
 
-                if (id_preselec == dataGridViewConstancias.Rows[i].Cells["Id"].Value.ToString()) selected = i;
+                if (id_preselec == dataGridViewConstancias.Rows[i].Cells["Id"].Value.ToString() && dataGridViewConstancias.Rows[i].Cells["PosgradoFK"].Value.ToString() == (posgrado_preselec == "1" ? "Sí" : "No")) selected = i;
             }
 
             if (selected >= 0) dataGridViewConstancias.Rows[selected].Selected = true;
@@ -247,7 +247,7 @@ namespace FirmasEnConstancias
                     if (estatus == "Aceptar")
                     {
                         if (alta(id, id_autoridad_cargo1, id_autoridad_cargo2, id_autoridad_cargo3, esPosgrado))
-                            cargaConstanciasConfiguradas(id);
+                            cargaConstanciasConfiguradas(id, esPosgrado ? "1" : "0");
                     }
                 }
             }
@@ -279,7 +279,7 @@ namespace FirmasEnConstancias
                 if (estatus == "Aceptar")
                 {
                     if (editar(id, id_autoridad_cargo1, id_autoridad_cargo2, id_autoridad_cargo3, preselec1, preselec2, preselec3, posgrado))
-                        cargaConstanciasConfiguradas(id);
+                        cargaConstanciasConfiguradas(id, posgrado);
                 }
             }
             else
