@@ -139,23 +139,19 @@ string ejecuta(string tsql, BinaryWriter w)
     }
 }
 
-// COLMETADATA, UN ROW POR RENGLÓN Y DONE. CADA COLUMNA VA COMO ENTERO, REAL O TEXTO SEGÚN SUS VALORES.
+// COLMETADATA, UN ROW POR RENGLÓN Y DONE. UNA COLUMNA CON SOLO ENTEROS VA COMO ENTERO; LAS DEMÁS, COMO TEXTO.
 void escribeResultado(BinaryWriter w, SqliteDataReader lector, List<object[]> renglones)
 {
     int columnas = lector.FieldCount;
-    Type[] tipos = new Type[columnas];
+    bool[] enteros = new bool[columnas];
     for (int c = 0; c < columnas; c++)
-    {
-        IEnumerable<Type> presentes = renglones.Select(r => r[c]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToList();
-        tipos[c] = presentes.Count() == 1 && presentes.First() != typeof(byte[]) ? presentes.First() : typeof(string);
-    }
+        enteros[c] = renglones.All(r => r[c] is long || r[c] == DBNull.Value) && renglones.Any(r => r[c] is long);
 
     w.Write((byte)0x81); w.Write((ushort)columnas);
     for (int c = 0; c < columnas; c++)
     {
         w.Write(0); w.Write((ushort)0x0001);
-        if (tipos[c] == typeof(long)) w.Write(new byte[] { 0x26, 8 });
-        else if (tipos[c] == typeof(double)) w.Write(new byte[] { 0x6D, 8 });
+        if (enteros[c]) w.Write(new byte[] { 0x26, 8 });
         else { w.Write((byte)0xE7); w.Write((ushort)8000); w.Write(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); }
         byte[] nombre = Encoding.Unicode.GetBytes(lector.GetName(c));
         w.Write((byte)(nombre.Length / 2)); w.Write(nombre);
@@ -167,15 +163,17 @@ void escribeResultado(BinaryWriter w, SqliteDataReader lector, List<object[]> re
         for (int c = 0; c < columnas; c++)
         {
             object valor = renglon[c];
-            if (tipos[c] == typeof(string))
+            if (enteros[c])
             {
-                if (valor == DBNull.Value) { w.Write((ushort)0xFFFF); continue; }
+                if (valor is long entero) { w.Write((byte)8); w.Write(entero); }
+                else w.Write((byte)0);
+            }
+            else if (valor == DBNull.Value) w.Write((ushort)0xFFFF);
+            else
+            {
                 byte[] texto = Encoding.Unicode.GetBytes(Convert.ToString(valor, System.Globalization.CultureInfo.InvariantCulture));
                 w.Write((ushort)texto.Length); w.Write(texto);
             }
-            else if (valor == DBNull.Value) w.Write((byte)0);
-            else if (valor is long entero) { w.Write((byte)8); w.Write(entero); }
-            else { w.Write((byte)8); w.Write((double)valor); }
         }
     }
     escribeDone(w, 0x11, renglones.Count);
