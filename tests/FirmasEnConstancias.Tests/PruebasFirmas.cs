@@ -236,6 +236,9 @@ namespace FirmasEnConstancias
                     "SELECT id_constancia, id_autoridad_cargo, numero_aparicion, posgrado FROM dbo.FirmasXCostancia ORDER BY posgrado, numero_aparicion")));
                 Assert.Equal("3 | No", seleccionado(forma));
                 Assert.Equal(new[] { "1 | DIRECTOR", "2 | JEFE DE POSGRADO", "3 | SECRETARIO ACADEMICO" }, renglones(forma, "dataGridViewFirmas", "NumeroDeFirma", "CargoDeLaAutoridad"));
+
+                pulsa(forma, "buttonConstanciaEditar", autoridades("DIRECTOR", "")); // Firma 2 sin autoridad.
+                Assert.Equal(new[] { "1 | DIRECTOR", "3 | SECRETARIO ACADEMICO" }, renglones(forma, "dataGridViewFirmas", "NumeroDeFirma", "CargoDeLaAutoridad"));
             }
         }
 

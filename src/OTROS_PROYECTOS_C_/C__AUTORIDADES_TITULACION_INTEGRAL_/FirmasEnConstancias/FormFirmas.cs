@@ -397,6 +397,7 @@ namespace FirmasEnConstancias
                     txt_consulta += "UPDATE dbo.FirmasXCostancia SET id_autoridad_cargo = " + id_autoridad_cargo1 + " WHERE id_constancia=" + id
                                   + " AND numero_aparicion=1 AND posgrado=" + posgradoValor + "; ";
                 }
+                else if (preselec1 != "") txt_consulta += "DELETE FROM dbo.FirmasXCostancia WHERE id_constancia=" + id + " AND numero_aparicion=1 AND posgrado=" + posgradoValor + "; ";
 
                 if (id_autoridad_cargo2 != "")
                 {
@@ -407,6 +408,7 @@ namespace FirmasEnConstancias
                     txt_consulta += "UPDATE dbo.FirmasXCostancia SET id_autoridad_cargo = " + id_autoridad_cargo2 + " WHERE id_constancia=" + id
                                   + " AND numero_aparicion=2 AND posgrado=" + posgradoValor + "; ";
                 }
+                else if (preselec2 != "") txt_consulta += "DELETE FROM dbo.FirmasXCostancia WHERE id_constancia=" + id + " AND numero_aparicion=2 AND posgrado=" + posgradoValor + "; ";
 
                 if (id_autoridad_cargo3 != "")
                 {
@@ -417,6 +419,7 @@ namespace FirmasEnConstancias
                     txt_consulta += "UPDATE dbo.FirmasXCostancia SET id_autoridad_cargo = " + id_autoridad_cargo3 + " WHERE id_constancia=" + id
                                   + " AND numero_aparicion=3 AND posgrado=" + posgradoValor + "; ";
                 }
+                else if (preselec3 != "") txt_consulta += "DELETE FROM dbo.FirmasXCostancia WHERE id_constancia=" + id + " AND numero_aparicion=3 AND posgrado=" + posgradoValor + "; ";
 
                 try
                 {
