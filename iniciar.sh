@@ -3,7 +3,7 @@
 # y abre FirmasEnConstancias con Mono (bajo Xvfb si no hay pantalla). Al cerrar el programa se detiene el servidor.
 set -e
 cd "$(dirname "$0")"
-PROYECTO=src/OTROS_PROYECTOS_C_/C__AUTORIDADES_TITULACION_INTEGRAL_/FirmasEnConstancias
+PROYECTO=src/FirmasEnConstancias
 dotnet build FirmasEnConstancias.slnx -v q -nologo
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll $PROYECTO/sql/FirmasEnConstancias.sql stubs/SqlServer/datos.sql &
 SERVIDOR=$!

@@ -22,7 +22,7 @@ namespace FirmasEnConstancias
             while (!File.Exists(Path.Combine(raiz, "FirmasEnConstancias.slnx"))) raiz = Path.GetDirectoryName(raiz);
             string servidor = Directory.GetFiles(Path.Combine(raiz, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories)
                                        .OrderBy(File.GetLastWriteTime).Last();
-            string esquema = Path.Combine(raiz, "src", "OTROS_PROYECTOS_C_", "C__AUTORIDADES_TITULACION_INTEGRAL_", "FirmasEnConstancias", "sql", "FirmasEnConstancias.sql");
+            string esquema = Path.Combine(raiz, "src", "FirmasEnConstancias", "sql", "FirmasEnConstancias.sql");
 
             TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
             libre.Start();
