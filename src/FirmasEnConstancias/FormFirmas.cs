@@ -124,14 +124,14 @@ namespace FirmasEnConstancias
                 DataTable datos = ejecutaConsulta(txt_consulta);
 
                 string preId = "";
-                string para = "";
+                string preAparicion = "";
 
                 for (int i = 0, j = 0; i < datos.Rows.Count; i++)
                 {
-                    if (preId != datos.Rows[i]["id_autoridad_cargo"].ToString() || para != datos.Rows[i]["numero_aparicion"].ToString())
+                    if (preId != datos.Rows[i]["id_autoridad_cargo"].ToString() || preAparicion != datos.Rows[i]["numero_aparicion"].ToString())
                     {
                         preId = datos.Rows[i]["id_autoridad_cargo"].ToString();
-                        para = datos.Rows[i]["numero_aparicion"].ToString();
+                        preAparicion = datos.Rows[i]["numero_aparicion"].ToString();
 
                         DataGridViewRow nuevaFila = new DataGridViewRow();
                         nuevaFila.Height = 40;
